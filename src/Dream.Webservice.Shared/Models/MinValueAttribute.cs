@@ -6,22 +6,20 @@ namespace Dream.Webservice.Shared.Models;
 [AttributeUsage(AttributeTargets.Property, Inherited = true, AllowMultiple = true)]
 public sealed class MinValueAttribute : ValidationAttribute
 {
-    private readonly int value;
+    private readonly int minValue;
 
     public MinValueAttribute(int value)
     {
-        this.value = value;
+        minValue = value;
     }
 
     public override bool IsValid(object? value)
     {
-        bool isValid = value switch
+        return value switch
         {
-            short shortValue => shortValue >= this.value,
-            int intValue => intValue >= this.value,
+            short shortValue => shortValue >= minValue,
+            int intValue => intValue >= minValue,
             _ => false
         };
-
-        return isValid;
     }
 }
