@@ -1,4 +1,3 @@
-using Dream.Webservice.Shared.Models;
 using Dream.Metadata;
 using System;
 using System.Collections.Generic;

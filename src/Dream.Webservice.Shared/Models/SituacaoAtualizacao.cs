@@ -1,5 +1,3 @@
-using Dream.Webservice.Shared.Models;
-
 namespace Dream.Webservice.Shared.Models;
 
 public class SituacaoAtualizacao
